@@ -24,7 +24,8 @@ namespace PelvoBex
 
         public double Variance(List<double> sequence)
         {
-            return 0.0;
+            double mean = Mean(sequence);
+            return Mean(sequence.ConvertAll(num => (num - mean) * (num - mean)));
         }
 
         // .NET 3.5 has Sum, but ahh..
