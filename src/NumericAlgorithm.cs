@@ -19,7 +19,7 @@ namespace PelvoBex
             // Sorts the caller's list in place, so its order changes after this call.
             sequence.Sort();
             // With an even count this takes the upper middle value: four items give index 2.
-            return sequence[(int)(sequence.Count / 2)];
+            return sequence[sequence.Count / 2];
         }
 
         public double Variance(List<double> sequence)
